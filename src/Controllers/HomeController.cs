@@ -26,10 +26,10 @@ namespace Mvc3DropDownList.Controllers
 
             // A missing or non-numeric id gives a null int?, whose text is empty, so no item
             // matches and an empty list is returned.
-            string str = id.ToString();
+            string idText = id.ToString();
             // Value in this list is the category number, shared by several items, so id 2 returns
             // both "C++" and "C".
-            lstItem = CreateList().Where(j => j.Value == str ).ToList();            
+            lstItem = CreateList().Where(j => j.Value == idText ).ToList();            
             if (Request.IsAjaxRequest())
             {
                 // AllowGet is required because the background request may be a GET, and JsonResult
